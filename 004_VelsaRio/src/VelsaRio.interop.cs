@@ -1,0 +1,515 @@
+namespace VelsaRio
+{
+	using System.Runtime.InteropServices;
+	using System.Runtime.CompilerServices;
+
+    /// <summary>
+    /// Implements the event interface on the managed side. ClassInterfaceType.None exposes only
+    /// that interface to COM, and FHidden keeps the class out of type-library browsers.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class _IAsioConfigEvents_SinkHelper : _IAsioConfigEvents
+    {
+        /// <summary>
+        /// The class is public, but only this assembly can create instances.
+        /// </summary>
+        internal _IAsioConfigEvents_SinkHelper()
+        {
+            m_dwCookie = 0;
+        }
+        /// <summary>
+        /// Holds the connection cookie for this sink. It starts at zero.
+        /// </summary>
+        public int m_dwCookie;
+    }
+
+    internal sealed partial class _IAsioConfigEvents_EventProvider : _IAsioConfigEvents_Event,System.IDisposable 
+    {
+        /// <summary>
+        /// Looks up the connection point and creates the list of sink helpers. Both fields stay
+        /// null until this runs.
+        /// </summary>
+        private void  Init ()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
+            // Guid(byte[]) needs exactly 16 bytes. The first four are read as a little-endian int
+            // and the next two pairs as little-endian shorts, so the bytes do not appear in the
+            // order of the usual text form.
+            System.Guid MyGuid = new System.Guid(new byte[]{(byte) (196 & 0xFF), (byte) (228 & 0xFF), (byte) (163 & 0xFF), (byte) (147 & 0xFF), (byte) (27 & 0xFF), (byte) (77 & 0xFF), (byte) (56 & 0xFF), (byte) (74 & 0xFF), (byte) (190 & 0xFF), (byte) (26 & 0xFF), (byte) (193 & 0xFF), (byte) (136 & 0xFF), (byte) (144 & 0xFF), (byte) (170 & 0xFF), (byte) (98 & 0xFF), (byte) (132 & 0xFF)});
+            // The interop signature returns no HRESULT. If the container has no connection point
+            // for this IID, the call throws a COMException instead of leaving tmp null.
+            m_ConnectionPointContainer.FindConnectionPoint(ref MyGuid, out tmp);
+            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        /// <summary>
+        /// The cast queries the COM object for IConnectionPointContainer and throws
+        /// InvalidCastException if it is not supported. No connection point is looked up here.
+        /// </summary>
+        public _IAsioConfigEvents_EventProvider(System.Object connectionPointContainer)
+        {
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) connectionPointContainer;
+        }
+        /// <summary>
+        /// Runs the finalizer's cleanup right away, then suppresses it so the GC does not repeat
+        /// it.
+        /// </summary>
+        public void  Dispose()
+        {
+            Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    }
+
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public sealed class _IPortConfigEvents_SinkHelper : _IPortConfigEvents
+    {
+        internal _IPortConfigEvents_SinkHelper()
+        {
+            m_dwCookie = 0;
+
+        }
+        public int m_dwCookie;
+    }
+
+    internal sealed partial class _IPortConfigEvents_EventProvider : _IPortConfigEvents_Event,System.IDisposable 
+    {
+        /// <summary>
+        /// Same steps as the ASIO provider's Init, using this provider's own connection-point IID.
+        /// </summary>
+        private void  Init ()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
+            System.Guid MyGuid = new System.Guid(new byte[]{(byte) (130 & 0xFF), (byte) (131 & 0xFF), (byte) (117 & 0xFF), (byte) (91 & 0xFF), (byte) (150 & 0xFF), (byte) (108 & 0xFF), (byte) (213 & 0xFF), (byte) (71 & 0xFF), (byte) (182 & 0xFF), (byte) (59 & 0xFF), (byte) (53 & 0xFF), (byte) (35 & 0xFF), (byte) (193 & 0xFF), (byte) (84 & 0xFF), (byte) (122 & 0xFF), (byte) (85 & 0xFF)});
+            m_ConnectionPointContainer.FindConnectionPoint(ref MyGuid, out tmp);
+            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        public _IPortConfigEvents_EventProvider(System.Object connectionPointContainer)
+        {
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) connectionPointContainer;
+        }
+        public void  Dispose()
+        {
+            Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    }
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class _IHdmiCtrlEvents_SinkHelper : _IHdmiCtrlEvents
+    {
+        internal _IHdmiCtrlEvents_SinkHelper()
+        {
+            m_dwCookie = 0;
+        }
+        public int m_dwCookie;
+    }
+
+    internal sealed partial class _IHdmiCtrlEvents_EventProvider : _IHdmiCtrlEvents_Event,System.IDisposable 
+    {
+        /// <summary>
+        /// Same steps as the ASIO provider's Init, using this provider's own connection-point IID.
+        /// </summary>
+        private void  Init ()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
+            System.Guid MyGuid = new System.Guid(new byte[]{(byte) (187 & 0xFF), (byte) (246 & 0xFF), (byte) (47 & 0xFF), (byte) (33 & 0xFF), (byte) (72 & 0xFF), (byte) (192 & 0xFF), (byte) (40 & 0xFF), (byte) (78 & 0xFF), (byte) (180 & 0xFF), (byte) (230 & 0xFF), (byte) (116 & 0xFF), (byte) (119 & 0xFF), (byte) (139 & 0xFF), (byte) (42 & 0xFF), (byte) (149 & 0xFF), (byte) (101 & 0xFF)});
+            m_ConnectionPointContainer.FindConnectionPoint(ref MyGuid, out tmp);
+            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        public _IHdmiCtrlEvents_EventProvider(System.Object connectionPointContainer)
+        {
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) connectionPointContainer;
+        }
+        public void  Dispose()
+        {
+            Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    }
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class _IMixerCtrlEvents_SinkHelper : _IMixerCtrlEvents
+    {
+        internal _IMixerCtrlEvents_SinkHelper()
+        {
+            m_dwCookie = 0;
+        }
+        public int m_dwCookie;
+    }
+
+    internal sealed partial class _IMixerCtrlEvents_EventProvider : _IMixerCtrlEvents_Event,System.IDisposable 
+    {
+        /// <summary>
+        /// Same steps as the ASIO provider's Init, using this provider's own connection-point IID.
+        /// </summary>
+        private void  Init ()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
+            System.Guid MyGuid = new System.Guid(new byte[]{(byte) (52 & 0xFF), (byte) (200 & 0xFF), (byte) (222 & 0xFF), (byte) (182 & 0xFF), (byte) (89 & 0xFF), (byte) (17 & 0xFF), (byte) (226 & 0xFF), (byte) (70 & 0xFF), (byte) (147 & 0xFF), (byte) (46 & 0xFF), (byte) (62 & 0xFF), (byte) (129 & 0xFF), (byte) (120 & 0xFF), (byte) (18 & 0xFF), (byte) (125 & 0xFF), (byte) (123 & 0xFF)});
+            m_ConnectionPointContainer.FindConnectionPoint(ref MyGuid, out tmp);
+            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        public _IMixerCtrlEvents_EventProvider(System.Object connectionPointContainer)
+        {
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) connectionPointContainer;
+        }
+        public void  Dispose()
+        {
+            Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    }
+
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public sealed class _IDeviceCtrlEvents_SinkHelper : _IDeviceCtrlEvents
+    {
+        internal _IDeviceCtrlEvents_SinkHelper()
+        {
+            m_dwCookie = 0;
+        }
+        public int m_dwCookie;
+    }
+
+    internal sealed partial class _IDeviceCtrlEvents_EventProvider : _IDeviceCtrlEvents_Event,System.IDisposable 
+    {
+        /// <summary>
+        /// Same steps as the ASIO provider's Init, using this provider's own connection-point IID.
+        /// </summary>
+        private void  Init ()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
+            System.Guid MyGuid = new System.Guid(new byte[]{(byte) (66 & 0xFF), (byte) (98 & 0xFF), (byte) (255 & 0xFF), (byte) (253 & 0xFF), (byte) (64 & 0xFF), (byte) (201 & 0xFF), (byte) (65 & 0xFF), (byte) (79 & 0xFF), (byte) (178 & 0xFF), (byte) (64 & 0xFF), (byte) (71 & 0xFF), (byte) (116 & 0xFF), (byte) (28 & 0xFF), (byte) (148 & 0xFF), (byte) (196 & 0xFF), (byte) (251 & 0xFF)});
+            m_ConnectionPointContainer.FindConnectionPoint(ref MyGuid, out tmp);
+            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        public _IDeviceCtrlEvents_EventProvider(System.Object connectionPointContainer)
+        {
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) connectionPointContainer;
+        }
+        public void  Dispose()
+        {
+            Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    }
+
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class _IFentetiaMSCtrlsEvents_SinkHelper : _IFentetiaMSCtrlsEvents
+    {
+        internal _IFentetiaMSCtrlsEvents_SinkHelper()
+        {
+            m_dwCookie = 0;
+        }
+        public int m_dwCookie;
+    }
+
+    internal sealed partial class _IFentetiaMSCtrlsEvents_EventProvider : _IFentetiaMSCtrlsEvents_Event,System.IDisposable 
+    {
+        /// <summary>
+        /// Same steps as the ASIO provider's Init, using this provider's own connection-point IID.
+        /// </summary>
+        private void  Init ()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
+            System.Guid MyGuid = new System.Guid(new byte[]{(byte) (158 & 0xFF), (byte) (233 & 0xFF), (byte) (192 & 0xFF), (byte) (104 & 0xFF), (byte) (96 & 0xFF), (byte) (164 & 0xFF), (byte) (62 & 0xFF), (byte) (71 & 0xFF), (byte) (160 & 0xFF), (byte) (136 & 0xFF), (byte) (30 & 0xFF), (byte) (116 & 0xFF), (byte) (221 & 0xFF), (byte) (102 & 0xFF), (byte) (58 & 0xFF), (byte) (212 & 0xFF)});
+            m_ConnectionPointContainer.FindConnectionPoint(ref MyGuid, out tmp);
+            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        public _IFentetiaMSCtrlsEvents_EventProvider(System.Object connectionPointContainer)
+        {
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) connectionPointContainer;
+        }
+        public void  Dispose()
+        {
+            Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    }
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class _IFentetiaDLCtrlsEvents_SinkHelper : _IFentetiaDLCtrlsEvents
+    {
+        internal _IFentetiaDLCtrlsEvents_SinkHelper()
+        {
+            m_dwCookie = 0;
+        }
+        public int m_dwCookie;
+    }
+
+    internal sealed partial class _IFentetiaDLCtrlsEvents_EventProvider : _IFentetiaDLCtrlsEvents_Event,System.IDisposable 
+    {
+        /// <summary>
+        /// Same steps as the ASIO provider's Init, using this provider's own connection-point IID.
+        /// </summary>
+        private void  Init ()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
+            System.Guid MyGuid = new System.Guid(new byte[]{(byte) (127 & 0xFF), (byte) (82 & 0xFF), (byte) (173 & 0xFF), (byte) (196 & 0xFF), (byte) (130 & 0xFF), (byte) (49 & 0xFF), (byte) (157 & 0xFF), (byte) (75 & 0xFF), (byte) (145 & 0xFF), (byte) (211 & 0xFF), (byte) (165 & 0xFF), (byte) (51 & 0xFF), (byte) (204 & 0xFF), (byte) (190 & 0xFF), (byte) (206 & 0xFF), (byte) (88 & 0xFF)});
+            m_ConnectionPointContainer.FindConnectionPoint(ref MyGuid, out tmp);
+            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        public _IFentetiaDLCtrlsEvents_EventProvider(System.Object connectionPointContainer)
+        {
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) connectionPointContainer;
+        }
+        public void  Dispose()
+        {
+            Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    }
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public sealed class _ICODECCtrlsEvents_SinkHelper : _ICODECCtrlsEvents
+    {
+        internal _ICODECCtrlsEvents_SinkHelper()
+        {
+            m_dwCookie = 0;
+        }
+        public int m_dwCookie;
+    }
+
+    internal sealed partial class _ICODECCtrlsEvents_EventProvider : _ICODECCtrlsEvents_Event,System.IDisposable 
+    {
+        /// <summary>
+        /// Same steps as the ASIO provider's Init, using this provider's own connection-point IID.
+        /// </summary>
+        private void  Init ()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
+            System.Guid MyGuid = new System.Guid(new byte[]{(byte) (81 & 0xFF), (byte) (196 & 0xFF), (byte) (142 & 0xFF), (byte) (66 & 0xFF), (byte) (126 & 0xFF), (byte) (14 & 0xFF), (byte) (254 & 0xFF), (byte) (65 & 0xFF), (byte) (176 & 0xFF), (byte) (126 & 0xFF), (byte) (97 & 0xFF), (byte) (55 & 0xFF), (byte) (219 & 0xFF), (byte) (252 & 0xFF), (byte) (143 & 0xFF), (byte) (74 & 0xFF)});
+            m_ConnectionPointContainer.FindConnectionPoint(ref MyGuid, out tmp);
+            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        public _ICODECCtrlsEvents_EventProvider(System.Object connectionPointContainer)
+        {
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) connectionPointContainer;
+        }
+        public void  Dispose()
+        {
+            Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    }
+    /// <summary>
+    /// The ComImport class has no managed bodies. Creating it with new creates the COM object named
+    /// by this CLSID, and every extern call goes to that object, so the Guid must not change.
+    /// </summary>
+    [System.Runtime.InteropServices.Guid("810CA047-2086-444E-91F6-3F21B1DFC2DC")]
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public class BassMgrHDAClass : IBassMgrHDA, BassMgrHDA
+    {
+        /// <summary>
+        /// A getter and setter share a DispId because they are the two halves of one indexed
+        /// property. SpecialName marks them as accessors, not plain methods.
+        /// </summary>
+        [DispId(4)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName]
+        public virtual extern float get_PreSubmixChannelGain(int idxChan);
+
+        [DispId(4)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName]
+        public virtual extern void set_PreSubmixChannelGain(int idxChan, float fGainDb);
+
+        [DispId(5)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName]
+        public virtual extern float get_SubmixReturnChannelGain(int idxChan);
+
+        [DispId(5)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName]
+        public virtual extern void set_SubmixReturnChannelGain(int idxChan, float fGainDb);
+
+        [DispId(6)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName]
+        public virtual extern int get_ApplyHighpassToNonLFEChannel(int idxChan);
+
+        /// <summary>
+        /// The flag is a COM int, not a managed bool, so the value is passed through without bool
+        /// marshaling.
+        /// </summary>
+        [DispId(6)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName]
+        public virtual extern void set_ApplyHighpassToNonLFEChannel(int idxChan, int bFilter);
+
+        [DispId(7)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void SetFullrangeSpeakerPairSize(BASS_MGR_SPEAKER_PAIR ePair, BASS_MGR_SPEAKER_PAIR_SIZE eSize);
+
+        /// <summary>
+        /// Because peSize is ref, the caller must pass an initialized value. The object writes the
+        /// result back into it.
+        /// </summary>
+        [DispId(9)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void GetFullRangeSpeakerSize(BASS_MGR_SPEAKER_PAIR pePair, ref BASS_MGR_SPEAKER_PAIR_SIZE peSize);
+    }
+    [System.Runtime.InteropServices.Guid("93192F01-D870-4694-BB34-E5DFB7E61F1F")]
+    [System.Runtime.InteropServices.ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
+    public class ChannelManagerClass : IChannelManager, ChannelManager
+    {
+        /// <summary>
+        /// With In and Out, the value is sent to the object and the updated value is copied back.
+        /// wMaxMap is the only count passed with it.
+        /// </summary>
+        [DispId(7)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void GetSourceDestMap([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref ushort pwSourceDestMap, ushort wMaxMap);
+
+        /// <summary>
+        /// Only In is applied here, so nothing the object changes is copied back.
+        /// </summary>
+        [DispId(8)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void SetSourceDestMap([System.Runtime.InteropServices.In] ref ushort pwSourceDestMap, ushort wMaxMap);
+    }
+    [System.Runtime.InteropServices.Guid("3919846E-7603-44CA-95DE-4E86A804AF7B")]
+    [System.Runtime.InteropServices.ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
+    public class ControlApiAClass : IControlApiA, ControlApiA
+    {
+        /// <summary>
+        /// Initialize and Uninitialize are separate dispatch calls. Nothing in this class enforces
+        /// their order.
+        /// </summary>
+        [DispId(34)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void Initialize();
+
+        [DispId(35)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void Uninitialize();
+    }
+    /// <summary>
+    /// The source-interface list is NUL-separated and ends with a double NUL. Any further event
+    /// interface must be added before that terminator, or the runtime will not find it.
+    /// </summary>
+    [System.Runtime.InteropServices.Guid("7EBD6FAE-6353-4553-A095-073C4F69D839")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComSourceInterfaces("VelsaRio._IAsioConfigEvents\u0000\u0000")]
+    [ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public class AsioConfigClass : IAsioConfig, AsioConfig, _IAsioConfigEvents_Event
+    {
+        /// <summary>
+        /// The out parameters need no value on entry; the object fills them.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void GetCaptureEndpoint([In] int bDSDMode, out int pDevice);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void GetRenderEndpoint([In] int bDSDMode, out int pDevice);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void SetRenderEndpoint([In] int hDevice, [In] int bDSDMode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void SetCaptureEndpoint([In] int hDevice, [In] int bDSDMode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void GetDsdCompatibility([In] int hDevice, out int bDsdCaptSupp, out int bDsdRendSupp);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void GetPcmCompatibility([In] int hDevice, out int bPcmCaptSupp, out int bPcmRendSupp);
+        
+        /// <summary>
+        /// ComAliasName only records the type-library alias of the enum and has no effect on how
+        /// the value is marshaled.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void GetClockSource([In] int hDevice, [ComAliasName("VelsaRio.ZALNORIA_EClkSrc")] out ZALNORIA_EClkSrc captClkSrc, [ComAliasName("VelsaRio.ZALNORIA_EClkSrc")] out ZALNORIA_EClkSrc rendClkSrc);
+    }
+    /// <summary>
+    /// These numbers are passed to the COM object as they are. They are not contiguous and not
+    /// declared in ascending order, so keep each value and never loop over 0..3 to enumerate the
+    /// pairs.
+    /// </summary>
+    public enum BASS_MGR_SPEAKER_PAIR
+    {
+        BASS_MGR_SPEAKER_PAIR_FRONT = 0,
+        BASS_MGR_SPEAKER_PAIR_CENTER = 2,
+        BASS_MGR_SPEAKER_PAIR_SIDE = 6,
+        BASS_MGR_SPEAKER_PAIR_REAR = 4,
+    }
+    public enum BASS_MGR_SPEAKER_PAIR_SIZE
+    {
+        BASS_MGR_SPEAKER_PAIR_SIZE_SMALL = 0,
+        BASS_MGR_SPEAKER_PAIR_SIZE_LARGE = 1,
+        /// <summary>
+        /// DISABLED is 100, apart from SMALL and LARGE. Do not treat the sizes as an ordered range.
+        /// </summary>
+        BASS_MGR_SPEAKER_PAIR_SIZE_DISABLED = 100, // 0x00000064
+    }
+    public enum ChannelID
+    {
+        ChannelID_FrontLeft = 0,
+        ChannelID_FrontRight = 1,
+        ChannelID_FrontCenter = 2,
+        ChannelID_LowFrequency = 3,
+        ChannelID_BackLeft = 4,
+        ChannelID_BackRight = 5,
+        ChannelID_FrontLeftOfCenter = 6,
+        ChannelID_FrontRightOfCenter = 7,
+        ChannelID_BackCenter = 8,
+        ChannelID_SideLeft = 9,
+        ChannelID_SideRight = 10, // 0x0000000A
+        ChannelID_TopCenter = 11, // 0x0000000B
+        ChannelID_TopFrontLeft = 12, // 0x0000000C
+        ChannelID_TopFrontCenter = 13, // 0x0000000D
+        ChannelID_TopFrontRight = 14, // 0x0000000E
+        ChannelID_TopBackLeft = 15, // 0x0000000F
+        ChannelID_TopBackCenter = 16, // 0x00000010
+        ChannelID_TopBackRight = 17, // 0x00000011
+        /// <summary>
+        /// This is a count, not a channel. Valid ids run from 0 to 17, so MAXCHANNELIDS fits as an
+        /// array length but never as an index.
+        /// </summary>
+        MAXCHANNELIDS = 18, // 0x00000012
+    }
+}
