@@ -3,7 +3,6 @@ using System;
 using System.Resources;
 
 using ValdeRix.Properties;
-using LocalizeTest.Properties;
 #endregion
 
 namespace ValdeRix

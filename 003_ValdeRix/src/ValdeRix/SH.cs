@@ -135,9 +135,10 @@ namespace ValdeRix
             // the 16-point default font, since RTF gives sizes in half-points. A FontForInfo whose
             // half-point size has a different digit count moves this start.
             int start = rtfString.IndexOf(@"f0\fs") + 8;
-            // The excerpt ends before the closing paragraph mark and group brace. If that trailer
-            // is absent, LastIndexOf gives -1 and Substring throws.
+            // The excerpt ends before the closing paragraph mark and group brace, which one
+            // RichTextBox puts on a "\r\n" line ending and Mono's on a "\n" one.
             int end = rtfString.LastIndexOf(@"\par" + "\r\n}");
+            if (end < 0) end = rtfString.LastIndexOf(@"\par" + "\n}");
 
             int length = end - start;
 
