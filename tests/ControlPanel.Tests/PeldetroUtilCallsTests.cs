@@ -3,6 +3,10 @@ using System;
 using MelmeNex;
 using Xunit;
 
+// These tests set the process's environment, which another test's child process copies: one
+// test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ControlPanel.Tests
 {
     /// <summary>
