@@ -26,9 +26,9 @@ namespace ControlPanel.Tests
         [Fact]
         public void GetEnvVarAndGetLicenseTypeReadTheEnvironment()
         {
-            Environment.SetEnvironmentVariable("PELDETRO_LIC_TYPE", "Trial");
+            Environment.SetEnvironmentVariable("PELDETRO_LIC_TYPE", "Trial-Ä");
             Environment.SetEnvironmentVariable("PELDETRO_TEST_VARIABLE", "value");
-            Assert.Equal("Trial", PeldetroUtilCalls.GetLicenseType());
+            Assert.Equal("Trial-Ä", PeldetroUtilCalls.GetLicenseType());
             Assert.Equal("value", PeldetroUtilCalls.GetEnvVar("PELDETRO_TEST_VARIABLE"));
         }
 
