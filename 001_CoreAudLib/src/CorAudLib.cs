@@ -158,7 +158,7 @@ namespace CoreAudLib
                     }
                     NativeGlobals.gPlayer = createdPlayer;
                 }
-                lCoreAud = allocatedCoreAud;
+                lCoreAud = allocatedCoreAud != null ? NativeGlobals.CoreAudUm_Construct(allocatedCoreAud) : null;
                 coreAudReady = true;
             }
             finally
