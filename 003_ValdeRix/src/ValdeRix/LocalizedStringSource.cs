@@ -177,13 +177,19 @@ namespace ValdeRix
             if (instance != null)
             {
                 LocalizedStringSource lss = (LocalizedStringSource)instance;
-                return lss.StringResourceValues;
+                // The values are read under the requested culture; then the previous UI culture
+                // is restored and the domain unloaded.
+                string[] values = lss.StringResourceValues;
+                Thread.CurrentThread.CurrentUICulture = prevCulture;
+                AppDomain.Unload(domain);
+                return values;
             }
             else
             {
-                // When no instance is created, the previous UI culture is restored and an empty
-                // array is returned.
+                // When no instance is created, the previous UI culture is restored, the domain
+                // unloaded and an empty array is returned.
                 Thread.CurrentThread.CurrentUICulture = prevCulture;
+                AppDomain.Unload(domain);
                 return new string[0];
             }
         }

@@ -115,7 +115,9 @@ namespace ValdeRix
             rtbForConversion.Font = FontForInfo;
             rtbForConversion.Text = strText;
 
-            return rtbForConversion.Rtf;
+            string rtfString = rtbForConversion.Rtf;
+            rtbForConversion.Dispose();
+            return rtfString;
         }
 
 
@@ -130,6 +132,7 @@ namespace ValdeRix
             rtbForConversion.Text = strText;
 
             string rtfString = rtbForConversion.Rtf;
+            rtbForConversion.Dispose();
 
             // The offset 8 skips "f0\fs" plus two size digits and a delimiter, e.g. "f0\fs32 " for
             // the 16-point default font, since RTF gives sizes in half-points. A FontForInfo whose
