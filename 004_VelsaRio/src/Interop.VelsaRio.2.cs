@@ -6,7 +6,7 @@ namespace VelsaRio
 {
     /// <summary>The class exposes the following interfaces:
     ///  - ILogicIoPin</summary>
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("CFC05E15-6E26-4890-B71F-E2AE279DC9E9")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
@@ -36,7 +36,7 @@ namespace VelsaRio
     ///  - _IMixerCtrlEvents
     ///  - IMixerCtrl</summary>
     [Guid("86F7DC46-40A2-4A3E-8933-750D885712A4")]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("VelsaRio._IMixerCtrlEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
@@ -95,7 +95,7 @@ namespace VelsaRio
     ///  - _IPortConfigEvents</summary>
     [Guid("8B9C122C-653F-4407-8485-3196C5D15A40")]
     [ComSourceInterfaces("VelsaRio._IPortConfigEvents\0\0")]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class PortConfigClass : IPortConfig, PortConfig, _IPortConfigEvents_Event
@@ -244,7 +244,7 @@ namespace VelsaRio
     }
     /// <summary>The class exposes the following interfaces:
     ///  - ISkpiEffectProxy</summary>
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("B0818600-C077-4CA8-9927-5B55736962E0")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
@@ -332,7 +332,7 @@ namespace VelsaRio
     ///  - ISpdifCopyProtection</summary>
     [Guid("CC32C222-DC24-477C-A180-7E1A9A99083E")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     public class SpdifCopyProtectionClass : ISpdifCopyProtection, SpdifCopyProtection
     {
@@ -361,7 +361,7 @@ namespace VelsaRio
     ///  - ISpkrNode</summary>
     [Guid("D5A535E3-C600-4CA0-ACD6-BDBA4DB307F5")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     public class SpkrNodeClass : ISpkrNode, SpkrNode
     {
@@ -415,7 +415,7 @@ namespace VelsaRio
     /// <summary>The class exposes the following interfaces:
     ///  - IChannelDetection
     ///  - IDigitalRateCtrl</summary>
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("25FBC7D8-17F2-4456-9DA2-A3D3D4AF085A")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
@@ -456,7 +456,7 @@ namespace VelsaRio
     }
     /// <summary>The class exposes the following interfaces:
     ///  - ITestNode</summary>
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("CB470A0F-5DD7-4A0C-A5F2-B26ADF51FB14")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
@@ -532,14 +532,14 @@ namespace VelsaRio
         public uint AsULONG;
     }
     /// <summary>
-    /// InterfaceType 2 makes this a dispatch-only interface, so calls go through IDispatch by
+    /// InterfaceIsIDispatch makes this a dispatch-only interface, so calls go through IDispatch by
     /// DispId rather than through vtable slots. SignalEvent must keep DispId 1 to match the event
     /// source.
     /// </summary>
     [ComImport]
     [Guid("80111E11-82DB-45D9-B8BB-B032FADF2BFE")]
-    [TypeLibType((short)4096)]
-    [InterfaceType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IPrimitiveEventEvents
     {
         [DispId(1)]

@@ -103,13 +103,13 @@ namespace VelsaRio {
     }
     
     /// <summary>
-    /// With no InterfaceType attribute, the runtime treats this interface as dual. TypeLibType 4160
-    /// is 0x1040, which is the dual and dispatchable flags. The DispIds therefore matter for
-    /// late-bound callers, and the declaration order matters for vtable callers.
+    /// With no InterfaceType attribute, the runtime treats this interface as dual, and TypeLibType
+    /// gives it the dual and dispatchable flags. The DispIds therefore matter for late-bound
+    /// callers, and the declaration order matters for vtable callers.
     /// </summary>
     [System.Runtime.InteropServices.ComImport(),
      System.Runtime.InteropServices.Guid("5FCE04E5-0C26-4FBB-89B8-9B357D23F96A"),
-     System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+     System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IControlApiA {
         
         /// <summary>
@@ -317,7 +317,7 @@ namespace VelsaRio {
     /// </summary>
     [System.Runtime.InteropServices.ComImport(),
      System.Runtime.InteropServices.Guid("092D3AD3-1B1F-412F-8B4E-1B0D1638E5CA"),
-     System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+     System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IBassMgrHDA {
         
         /// <summary>
@@ -416,7 +416,7 @@ namespace VelsaRio {
     /// </summary>
     [System.Runtime.InteropServices.ComImport(),
      System.Runtime.InteropServices.Guid("1B0FF263-1A4A-4D58-8EF6-FA809FDE29B9"), 
-     System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+     System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IChannelManager {
         
         /// <summary>

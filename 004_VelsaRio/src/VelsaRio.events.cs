@@ -7,14 +7,14 @@ namespace VelsaRio
 
     [ComImport()]
     [Guid("93A3E4C4-4D1B-4A38-BE1A-C18890AA6284")]
-    [TypeLibType((short)4096)]
-    [InterfaceType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IAsioConfigEvents
     {
     }
 
     [ComEventInterface(typeof(_IAsioConfigEvents), typeof(_IAsioConfigEvents_EventProvider))]
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _IAsioConfigEvents_Event
     {
@@ -35,14 +35,14 @@ namespace VelsaRio
 
     [ComImport()]
     [Guid("5B758382-6C96-47D5-B63B-3523C1547A55")]
-    [TypeLibType((short)4096)]
-    [InterfaceType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IPortConfigEvents
     {
     }
 
     [ComEventInterface(typeof(_IPortConfigEvents), typeof(_IPortConfigEvents_EventProvider))]
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _IPortConfigEvents_Event
     {
@@ -63,14 +63,14 @@ namespace VelsaRio
 
     [ComImport()]
     [Guid("212FF6BB-C048-4E28-B4E6-74778B2A9565")]
-    [TypeLibType((short)4096)]
-    [InterfaceType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IHdmiCtrlEvents
     {
     }
 
     [ComEventInterface(typeof(_IHdmiCtrlEvents), typeof(_IHdmiCtrlEvents_EventProvider))]
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _IHdmiCtrlEvents_Event
     {
@@ -91,14 +91,14 @@ namespace VelsaRio
 
     [ComImport()]
     [Guid("B6DEC834-1159-46E2-932E-3E8178127D7B")]
-    [TypeLibType((short)4096)]
-    [InterfaceType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IMixerCtrlEvents
     {
     }
 
     [ComEventInterface(typeof(_IMixerCtrlEvents), typeof(_IMixerCtrlEvents_EventProvider))]
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _IMixerCtrlEvents_Event
     {
@@ -119,14 +119,14 @@ namespace VelsaRio
 
     [ComImport()]
     [Guid("FDFF6242-C940-4F41-B240-47741C94C4FB")]
-    [TypeLibType((short)4096)]
-    [InterfaceType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IDeviceCtrlEvents
     {
     }
 
     [ComEventInterface(typeof(_IDeviceCtrlEvents), typeof(_IDeviceCtrlEvents_EventProvider))]
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _IDeviceCtrlEvents_Event
     {
@@ -147,14 +147,14 @@ namespace VelsaRio
 
     [ComImport()]
     [Guid("68C0E99E-A460-473E-A088-1E74DD663AD4")]
-    [TypeLibType((short)4096)]
-    [InterfaceType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IFentetiaMSCtrlsEvents
     {
     }
 
     [ComEventInterface(typeof(_IFentetiaMSCtrlsEvents), typeof(_IFentetiaMSCtrlsEvents_EventProvider))]
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _IFentetiaMSCtrlsEvents_Event
     {
@@ -175,14 +175,14 @@ namespace VelsaRio
 
     [ComImport()]
     [Guid("C4AD527F-3182-4B9D-91D3-A533CCBECE58")]
-    [TypeLibType((short)4096)]
-    [InterfaceType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IFentetiaDLCtrlsEvents
     {
     }
 
     [ComEventInterface(typeof(_IFentetiaDLCtrlsEvents), typeof(_IFentetiaDLCtrlsEvents_EventProvider))]
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _IFentetiaDLCtrlsEvents_Event
     {
@@ -203,14 +203,14 @@ namespace VelsaRio
 
     [ComImport()]
     [Guid("428EC451-0E7E-41FE-B07E-6137DBFC8F4A")]
-    [TypeLibType((short)4096)]
-    [InterfaceType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _ICODECCtrlsEvents
     {
     }
 
     [ComEventInterface(typeof(_ICODECCtrlsEvents), typeof(_ICODECCtrlsEvents_EventProvider))]
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _ICODECCtrlsEvents_Event
     {
