@@ -32,15 +32,14 @@ namespace VelsaRio
         /// </summary>
         private void  Init ()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
             // Guid(byte[]) needs exactly 16 bytes. The first four are read as a little-endian int
             // and the next two pairs as little-endian shorts, so the bytes do not appear in the
             // order of the usual text form.
-            System.Guid MyGuid = new System.Guid(new byte[]{(byte) (196 & 0xFF), (byte) (228 & 0xFF), (byte) (163 & 0xFF), (byte) (147 & 0xFF), (byte) (27 & 0xFF), (byte) (77 & 0xFF), (byte) (56 & 0xFF), (byte) (74 & 0xFF), (byte) (190 & 0xFF), (byte) (26 & 0xFF), (byte) (193 & 0xFF), (byte) (136 & 0xFF), (byte) (144 & 0xFF), (byte) (170 & 0xFF), (byte) (98 & 0xFF), (byte) (132 & 0xFF)});
+            System.Guid MyGuid = new System.Guid(new byte[]{196, 228, 163, 147, 27, 77, 56, 74, 190, 26, 193, 136, 144, 170, 98, 132});
             // The interop signature returns no HRESULT. If the container has no connection point
-            // for this IID, the call throws a COMException instead of leaving tmp null.
-            m_ConnectionPointContainer.FindConnectionPoint(ref MyGuid, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+            // for this IID, the call throws a COMException instead of leaving m_ConnectionPoint
+            // null.
+            m_ConnectionPointContainer.FindConnectionPoint(ref MyGuid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         /// <summary>
@@ -84,10 +83,8 @@ namespace VelsaRio
         /// </summary>
         private void  Init ()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-            System.Guid MyGuid = new System.Guid(new byte[]{(byte) (130 & 0xFF), (byte) (131 & 0xFF), (byte) (117 & 0xFF), (byte) (91 & 0xFF), (byte) (150 & 0xFF), (byte) (108 & 0xFF), (byte) (213 & 0xFF), (byte) (71 & 0xFF), (byte) (182 & 0xFF), (byte) (59 & 0xFF), (byte) (53 & 0xFF), (byte) (35 & 0xFF), (byte) (193 & 0xFF), (byte) (84 & 0xFF), (byte) (122 & 0xFF), (byte) (85 & 0xFF)});
-            m_ConnectionPointContainer.FindConnectionPoint(ref MyGuid, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+            System.Guid MyGuid = new System.Guid(new byte[]{130, 131, 117, 91, 150, 108, 213, 71, 182, 59, 53, 35, 193, 84, 122, 85});
+            m_ConnectionPointContainer.FindConnectionPoint(ref MyGuid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public _IPortConfigEvents_EventProvider(System.Object connectionPointContainer)
@@ -121,10 +118,8 @@ namespace VelsaRio
         /// </summary>
         private void  Init ()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-            System.Guid MyGuid = new System.Guid(new byte[]{(byte) (187 & 0xFF), (byte) (246 & 0xFF), (byte) (47 & 0xFF), (byte) (33 & 0xFF), (byte) (72 & 0xFF), (byte) (192 & 0xFF), (byte) (40 & 0xFF), (byte) (78 & 0xFF), (byte) (180 & 0xFF), (byte) (230 & 0xFF), (byte) (116 & 0xFF), (byte) (119 & 0xFF), (byte) (139 & 0xFF), (byte) (42 & 0xFF), (byte) (149 & 0xFF), (byte) (101 & 0xFF)});
-            m_ConnectionPointContainer.FindConnectionPoint(ref MyGuid, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+            System.Guid MyGuid = new System.Guid(new byte[]{187, 246, 47, 33, 72, 192, 40, 78, 180, 230, 116, 119, 139, 42, 149, 101});
+            m_ConnectionPointContainer.FindConnectionPoint(ref MyGuid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public _IHdmiCtrlEvents_EventProvider(System.Object connectionPointContainer)
@@ -158,10 +153,8 @@ namespace VelsaRio
         /// </summary>
         private void  Init ()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-            System.Guid MyGuid = new System.Guid(new byte[]{(byte) (52 & 0xFF), (byte) (200 & 0xFF), (byte) (222 & 0xFF), (byte) (182 & 0xFF), (byte) (89 & 0xFF), (byte) (17 & 0xFF), (byte) (226 & 0xFF), (byte) (70 & 0xFF), (byte) (147 & 0xFF), (byte) (46 & 0xFF), (byte) (62 & 0xFF), (byte) (129 & 0xFF), (byte) (120 & 0xFF), (byte) (18 & 0xFF), (byte) (125 & 0xFF), (byte) (123 & 0xFF)});
-            m_ConnectionPointContainer.FindConnectionPoint(ref MyGuid, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+            System.Guid MyGuid = new System.Guid(new byte[]{52, 200, 222, 182, 89, 17, 226, 70, 147, 46, 62, 129, 120, 18, 125, 123});
+            m_ConnectionPointContainer.FindConnectionPoint(ref MyGuid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public _IMixerCtrlEvents_EventProvider(System.Object connectionPointContainer)
@@ -196,10 +189,8 @@ namespace VelsaRio
         /// </summary>
         private void  Init ()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-            System.Guid MyGuid = new System.Guid(new byte[]{(byte) (66 & 0xFF), (byte) (98 & 0xFF), (byte) (255 & 0xFF), (byte) (253 & 0xFF), (byte) (64 & 0xFF), (byte) (201 & 0xFF), (byte) (65 & 0xFF), (byte) (79 & 0xFF), (byte) (178 & 0xFF), (byte) (64 & 0xFF), (byte) (71 & 0xFF), (byte) (116 & 0xFF), (byte) (28 & 0xFF), (byte) (148 & 0xFF), (byte) (196 & 0xFF), (byte) (251 & 0xFF)});
-            m_ConnectionPointContainer.FindConnectionPoint(ref MyGuid, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+            System.Guid MyGuid = new System.Guid(new byte[]{66, 98, 255, 253, 64, 201, 65, 79, 178, 64, 71, 116, 28, 148, 196, 251});
+            m_ConnectionPointContainer.FindConnectionPoint(ref MyGuid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public _IDeviceCtrlEvents_EventProvider(System.Object connectionPointContainer)
@@ -234,10 +225,8 @@ namespace VelsaRio
         /// </summary>
         private void  Init ()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-            System.Guid MyGuid = new System.Guid(new byte[]{(byte) (158 & 0xFF), (byte) (233 & 0xFF), (byte) (192 & 0xFF), (byte) (104 & 0xFF), (byte) (96 & 0xFF), (byte) (164 & 0xFF), (byte) (62 & 0xFF), (byte) (71 & 0xFF), (byte) (160 & 0xFF), (byte) (136 & 0xFF), (byte) (30 & 0xFF), (byte) (116 & 0xFF), (byte) (221 & 0xFF), (byte) (102 & 0xFF), (byte) (58 & 0xFF), (byte) (212 & 0xFF)});
-            m_ConnectionPointContainer.FindConnectionPoint(ref MyGuid, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+            System.Guid MyGuid = new System.Guid(new byte[]{158, 233, 192, 104, 96, 164, 62, 71, 160, 136, 30, 116, 221, 102, 58, 212});
+            m_ConnectionPointContainer.FindConnectionPoint(ref MyGuid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public _IFentetiaMSCtrlsEvents_EventProvider(System.Object connectionPointContainer)
@@ -271,10 +260,8 @@ namespace VelsaRio
         /// </summary>
         private void  Init ()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-            System.Guid MyGuid = new System.Guid(new byte[]{(byte) (127 & 0xFF), (byte) (82 & 0xFF), (byte) (173 & 0xFF), (byte) (196 & 0xFF), (byte) (130 & 0xFF), (byte) (49 & 0xFF), (byte) (157 & 0xFF), (byte) (75 & 0xFF), (byte) (145 & 0xFF), (byte) (211 & 0xFF), (byte) (165 & 0xFF), (byte) (51 & 0xFF), (byte) (204 & 0xFF), (byte) (190 & 0xFF), (byte) (206 & 0xFF), (byte) (88 & 0xFF)});
-            m_ConnectionPointContainer.FindConnectionPoint(ref MyGuid, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+            System.Guid MyGuid = new System.Guid(new byte[]{127, 82, 173, 196, 130, 49, 157, 75, 145, 211, 165, 51, 204, 190, 206, 88});
+            m_ConnectionPointContainer.FindConnectionPoint(ref MyGuid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public _IFentetiaDLCtrlsEvents_EventProvider(System.Object connectionPointContainer)
@@ -308,10 +295,8 @@ namespace VelsaRio
         /// </summary>
         private void  Init ()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-            System.Guid MyGuid = new System.Guid(new byte[]{(byte) (81 & 0xFF), (byte) (196 & 0xFF), (byte) (142 & 0xFF), (byte) (66 & 0xFF), (byte) (126 & 0xFF), (byte) (14 & 0xFF), (byte) (254 & 0xFF), (byte) (65 & 0xFF), (byte) (176 & 0xFF), (byte) (126 & 0xFF), (byte) (97 & 0xFF), (byte) (55 & 0xFF), (byte) (219 & 0xFF), (byte) (252 & 0xFF), (byte) (143 & 0xFF), (byte) (74 & 0xFF)});
-            m_ConnectionPointContainer.FindConnectionPoint(ref MyGuid, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+            System.Guid MyGuid = new System.Guid(new byte[]{81, 196, 142, 66, 126, 14, 254, 65, 176, 126, 97, 55, 219, 252, 143, 74});
+            m_ConnectionPointContainer.FindConnectionPoint(ref MyGuid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public _ICODECCtrlsEvents_EventProvider(System.Object connectionPointContainer)
