@@ -469,7 +469,7 @@ namespace VelsaRio
         /// <summary>
         /// DISABLED is 100, apart from SMALL and LARGE. Do not treat the sizes as an ordered range.
         /// </summary>
-        BASS_MGR_SPEAKER_PAIR_SIZE_DISABLED = 100, // 0x00000064
+        BASS_MGR_SPEAKER_PAIR_SIZE_DISABLED = 100,
     }
     public enum ChannelID
     {
@@ -483,18 +483,18 @@ namespace VelsaRio
         ChannelID_FrontRightOfCenter = 7,
         ChannelID_BackCenter = 8,
         ChannelID_SideLeft = 9,
-        ChannelID_SideRight = 10, // 0x0000000A
-        ChannelID_TopCenter = 11, // 0x0000000B
-        ChannelID_TopFrontLeft = 12, // 0x0000000C
-        ChannelID_TopFrontCenter = 13, // 0x0000000D
-        ChannelID_TopFrontRight = 14, // 0x0000000E
-        ChannelID_TopBackLeft = 15, // 0x0000000F
-        ChannelID_TopBackCenter = 16, // 0x00000010
-        ChannelID_TopBackRight = 17, // 0x00000011
+        ChannelID_SideRight = 10,
+        ChannelID_TopCenter = 11,
+        ChannelID_TopFrontLeft = 12,
+        ChannelID_TopFrontCenter = 13,
+        ChannelID_TopFrontRight = 14,
+        ChannelID_TopBackLeft = 15,
+        ChannelID_TopBackCenter = 16,
+        ChannelID_TopBackRight = 17,
         /// <summary>
         /// This is a count, not a channel. Valid ids run from 0 to 17, so MAXCHANNELIDS fits as an
         /// array length but never as an index.
         /// </summary>
-        MAXCHANNELIDS = 18, // 0x00000012
+        MAXCHANNELIDS = 18,
     }
 }
