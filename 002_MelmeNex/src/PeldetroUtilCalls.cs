@@ -27,26 +27,20 @@ namespace MelmeNex
                 if (pi[i] == 0) break;
                 cs.Add((char)pi[i]);
             }
-            string s = new string(cs.ToArray());
-            return s;
+            return new string(cs.ToArray());
         }
 
         public static string GetEnvVar(string varName)
         {
-            string s = "GETDHTENV " + varName;
             // The request goes out through the debug log before the buffer is read, so this call
             // must come first.
-            LogDebugString(s);
-            int[] pi = GetHwDefaultsSimple();
-            string e = ConvertIntArrayToString(pi);
-            return e;
+            LogDebugString("GETDHTENV " + varName);
+            return ConvertIntArrayToString(GetHwDefaultsSimple());
         }
 
         public static string GetHwDefaultsAsString()
         {
-            int[] arr = GetHwDefaultsSimple();
-            string s = ConvertIntArrayToString(arr);
-            return s;
+            return ConvertIntArrayToString(GetHwDefaultsSimple());
         }
 
         public static int[] GetHwDefaultsSimple()
