@@ -80,8 +80,7 @@ namespace ValdeRix
         {
             // "\b " turns bold on and "\b0 " turns it off. The trailing spaces end the control
             // words and are not shown as text.
-            string rtfBoldExcerpt = @"\b " + rtfStringExcerptToBold + @"\b0 ";
-            return rtfBoldExcerpt;
+            return @"\b " + rtfStringExcerptToBold + @"\b0 ";
         }
         private static string ReplaceWithRtfBold(string strCompleteString, // string to find the excerpt and replace it with bold version of excerpt
                                                  string strSubstringToBold) // excerpt to make bold
@@ -89,11 +88,9 @@ namespace ValdeRix
             // The excerpt goes through the same RichTextBox conversion as the full text, so
             // escaped characters appear in the same form and Replace can match them.
             string strExcerpt = GetRtfFromStringNoHeader(strSubstringToBold);
-            string strRtfBoldExcerpt = MakeRtfBold(strExcerpt);
             // Replace bolds every occurrence. An excerpt that isn't found leaves the text
             // unchanged.
-            string stringBoldStringToUse = strCompleteString.Replace(strExcerpt, strRtfBoldExcerpt);
-            return stringBoldStringToUse;
+            return strCompleteString.Replace(strExcerpt, MakeRtfBold(strExcerpt));
         }
 
         // This Font is used to build the RTF stuff below
@@ -143,32 +140,14 @@ namespace ValdeRix
             int end = rtfString.LastIndexOf(@"\par" + "\r\n}");
             if (end < 0) end = rtfString.LastIndexOf(@"\par" + "\n}");
 
-            int length = end - start;
-
-            string strRtfSubstring = rtfString.Substring(start, length);
-
-            return strRtfSubstring;
+            return rtfString.Substring(start, end - start);
         }
 
         /// <summary>
         /// Rebuilt on every read, so it follows the current resource culture and FontForInfo.
         /// </summary>
-        public static string MoreInfoPl2 
-                { 
-                get
-                {
-                string rtfStringPl2 = BuildPl2Info(DescriptionPl2, BoldPl2);
-                return rtfStringPl2;
-                }
-            }
-        public static string MoreInfoPl2x 
-                { 
-                get
-                {
-                string rtfStringPl2x = BuildPl2Info(DescriptionPl2x, BoldPl2x);
-                return rtfStringPl2x;
-                }
-            }
+        public static string MoreInfoPl2 { get { return BuildPl2Info(DescriptionPl2, BoldPl2); } }
+        public static string MoreInfoPl2x { get { return BuildPl2Info(DescriptionPl2x, BoldPl2x); } }
 
         /// <summary>
         /// The title is bolded first. Each heading replacement then works on the output of the one
@@ -187,35 +166,12 @@ namespace ValdeRix
 
         private static string BuildSimpleInfo(string sDescription, string sTitle)
         {
-            string rtfStringPl2 = GetRtfFromStringWithHeader(sDescription);
-            rtfStringPl2 = ReplaceWithRtfBold(rtfStringPl2, sTitle);
-            return rtfStringPl2;
+            return ReplaceWithRtfBold(GetRtfFromStringWithHeader(sDescription), sTitle);
         }
 
-        public static string MoreInfoHeadphone 
-        { 
-            get
-                {
-                   string rtfStringHP = BuildSimpleInfo(DescriptionHP, BoldFentetiaHP);
-                    return rtfStringHP;
-                }
-        }
-        public static string MoreInfoVirtualSpeaker 
-        { 
-            get
-                {
-                    string rtfStringVS = BuildSimpleInfo(DescriptionVS, BoldVirtualSpeaker);
-                    return rtfStringVS;
-                }
-        }
-        public static string MoreInfoDigitalLive 
-        { 
-            get
-                {
-                    string rtfStringDDL = BuildSimpleInfo(DescriptionDDL, BoldDDL);
-                    return rtfStringDDL;
-                }
-        }
+        public static string MoreInfoHeadphone { get { return BuildSimpleInfo(DescriptionHP, BoldFentetiaHP); } }
+        public static string MoreInfoVirtualSpeaker { get { return BuildSimpleInfo(DescriptionVS, BoldVirtualSpeaker); } }
+        public static string MoreInfoDigitalLive { get { return BuildSimpleInfo(DescriptionDDL, BoldDDL); } }
         #endregion
 
         /// <summary>
