@@ -89,12 +89,12 @@ namespace CoreAudLib
                 {
                     // The object is placed in native memory obtained with the native allocator, so
                     // it is freed with the native delete, never by the garbage collector.
-                    CoreAudUm* logCoreAud = (CoreAudUm*)NativeGlobals.@new(1u);
+                    CoreAudUm* allocatedCoreAud = (CoreAudUm*)NativeGlobals.@new(1u);
                     bool constructed = false;
                     CoreAudUm* createdCoreAud;
                     try
                     {
-                        createdCoreAud = logCoreAud != null ? NativeGlobals.CoreAudUm_Construct(logCoreAud) : null;
+                        createdCoreAud = allocatedCoreAud != null ? NativeGlobals.CoreAudUm_Construct(allocatedCoreAud) : null;
                         constructed = true;
                     }
                     finally
@@ -104,7 +104,7 @@ namespace CoreAudLib
                         // can try again.
                         if (!constructed)
                         {
-                            NativeGlobals.@delete(logCoreAud);
+                            NativeGlobals.@delete(allocatedCoreAud);
                         }
                     }
                     // A failed allocation stores null here, so the next CoreAud instance will
@@ -121,7 +121,7 @@ namespace CoreAudLib
             int m, mn = NativeGlobals.CoreAudUm_GetRenderDeviceAllFormFactorsCount(NativeGlobals.gCoreAud);
             CoreAudDefs.EnumEndpointFormFactor[] rval = new CoreAudDefs.EnumEndpointFormFactor[mn];
             for (m = 0; m < mn; m++)
-                rval[m] = (CoreAudDefs.EnumEndpointFormFactor)(int)NativeGlobals.CoreAudUm_GetRenderDeviceAllFormFactor(NativeGlobals.gCoreAud, m);
+                rval[m] = (CoreAudDefs.EnumEndpointFormFactor)NativeGlobals.CoreAudUm_GetRenderDeviceAllFormFactor(NativeGlobals.gCoreAud, m);
             return rval;
         }
 
@@ -176,11 +176,10 @@ namespace CoreAudLib
             {
                 if (NativeGlobals.gPlayer != null)
                 {
-                    Player* gPlayer = NativeGlobals.gPlayer;
                     // The native destructor runs before the memory is freed, and the global is
                     // cleared so a later call builds a fresh player.
                     NativeGlobals.Player_Destroy(NativeGlobals.gPlayer);
-                    NativeGlobals.@delete(gPlayer);
+                    NativeGlobals.@delete(NativeGlobals.gPlayer);
                     NativeGlobals.gPlayer = null;
                 }
                 // This local CoreAudUm is separate from the global created in the constructor, and
